@@ -288,6 +288,111 @@ namespace SELLEZO.ARC.IlutilStandard.ILUTILDataSetTableAdapters {
             }
             return returnValue;
         }
+
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private global::System.Data.SqlClient.SqlConnection _connection;
+
+        private bool _clearBeforeFill;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ILMERGEDTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this._connection = new global::System.Data.SqlClient.SqlConnection(global::SELLEZO.ARC.IlutilStandard.Properties.Settings.Default.ILUTILConnectionString);
+                }
+                return this._connection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        /// <summary>
+        ///Points the adapter's select command at the query with the given parameter values.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.SqlClient.SqlCommand SelectCommand(string sql, params global::System.Data.SqlClient.SqlParameter[] parameters) {
+            this.Adapter.SelectCommand = new global::System.Data.SqlClient.SqlCommand(sql, this.Connection);
+            this.Adapter.SelectCommand.Parameters.AddRange(parameters);
+            return this.Adapter.SelectCommand;
+        }
+
+        /// <summary>
+        ///Tickets joined to their branch header, whose fields fill the H_ columns.
+        ///</summary>
+        private const string SelectMerged = "SELECT S.*, H.REPORT_PED AS H_REPORT_PED, H.REQUEST_ID AS H_REQUEST_ID, H.TKT_AIR_CODE AS H_TKT_AIR_CODE, " +
+            "H.TKT_DOC_NUM AS H_TKT_DOC_NUM, H.TKT_CHK_DIGIT AS H_TKT_CHK_DIGIT, H.DATE_OF_ISSUE AS H_DATE_OF_ISSUE, " +
+            "H.BO_REMARKS AS H_BO_REMARKS, H.AGENT_ID AS H_AGENT_ID, H.FORMAT_REQ AS H_FORMAT_REQ, H.REVISION_CODE AS H_REVISION_CODE " +
+            "FROM ILSUMMARY S LEFT JOIN ILHEADER H ON H.AGENCY_CODE = S.AGENCY_CODE";
+
+        /// <summary>
+        ///Exchange documents: an old ("O") or new ("N") ticket with a primary ticket number.
+        ///</summary>
+        private const string IsExchange = "COALESCE(S.REF_EXC_FLAG, '') IN ('O', 'N') AND LTRIM(RTRIM(COALESCE(S.PRIM_TKT_NUM, ''))) <> ''";
+
+        /// <summary>
+        ///One primary ticket number's rows stand together, the old ticket before the new one.
+        ///</summary>
+        private const string MergeOrder = " ORDER BY S.PRIM_TKT_NUM, S.REF_EXC_FLAG DESC, S.SUMMARY_ID";
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual ILUTILDataSet.ILMERGEDDataTable GetDataByTicketsToMerge() {
+            this.SelectCommand(SelectMerged + " WHERE " + IsExchange + MergeOrder);
+            ILUTILDataSet.ILMERGEDDataTable dataTable = new ILUTILDataSet.ILMERGEDDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual ILUTILDataSet.ILMERGEDDataTable GetDataByTicketsToMergeAndAgencyCode(string AGENCY_CODE) {
+            this.SelectCommand(SelectMerged + " WHERE " + IsExchange + " AND S.AGENCY_CODE = @AGENCY_CODE" + MergeOrder, new global::System.Data.SqlClient.SqlParameter("@AGENCY_CODE", global::System.Data.SqlDbType.VarChar) { Value = AGENCY_CODE });
+            ILUTILDataSet.ILMERGEDDataTable dataTable = new ILUTILDataSet.ILMERGEDDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual ILUTILDataSet.ILMERGEDDataTable GetDataByNoMergeTickets() {
+            this.SelectCommand(SelectMerged + " WHERE NOT (" + IsExchange + ") ORDER BY S.SUMMARY_ID");
+            ILUTILDataSet.ILMERGEDDataTable dataTable = new ILUTILDataSet.ILMERGEDDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual ILUTILDataSet.ILMERGEDDataTable GetDataByNoMergeTicketsAndAgencyCode(string AGENCY_CODE) {
+            this.SelectCommand(SelectMerged + " WHERE NOT (" + IsExchange + ") AND S.AGENCY_CODE = @AGENCY_CODE ORDER BY S.SUMMARY_ID", new global::System.Data.SqlClient.SqlParameter("@AGENCY_CODE", global::System.Data.SqlDbType.VarChar) { Value = AGENCY_CODE });
+            ILUTILDataSet.ILMERGEDDataTable dataTable = new ILUTILDataSet.ILMERGEDDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
     }
 }
 #pragma warning restore 1591

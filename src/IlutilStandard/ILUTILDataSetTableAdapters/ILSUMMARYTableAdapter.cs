@@ -411,5 +411,101 @@ namespace SELLEZO.ARC.IlutilStandard.ILUTILDataSetTableAdapters
             // an exception.
             return returnValue;
         }
+
+        private global::System.Data.SqlClient.SqlDataAdapter _adapter;
+
+        private global::System.Data.SqlClient.SqlConnection _connection;
+
+        private bool _clearBeforeFill;
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public ILSUMMARYTableAdapter() {
+            this.ClearBeforeFill = true;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
+            get {
+                if ((this._adapter == null)) {
+                    this._adapter = new global::System.Data.SqlClient.SqlDataAdapter();
+                }
+                return this._adapter;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal global::System.Data.SqlClient.SqlConnection Connection {
+            get {
+                if ((this._connection == null)) {
+                    this._connection = new global::System.Data.SqlClient.SqlConnection(global::SELLEZO.ARC.IlutilStandard.Properties.Settings.Default.ILUTILConnectionString);
+                }
+                return this._connection;
+            }
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public bool ClearBeforeFill {
+            get {
+                return this._clearBeforeFill;
+            }
+            set {
+                this._clearBeforeFill = value;
+            }
+        }
+
+        /// <summary>
+        ///Points the adapter's select command at the query with the given parameter values.
+        ///</summary>
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Data.SqlClient.SqlCommand SelectCommand(string sql, params global::System.Data.SqlClient.SqlParameter[] parameters) {
+            this.Adapter.SelectCommand = new global::System.Data.SqlClient.SqlCommand(sql, this.Connection);
+            this.Adapter.SelectCommand.Parameters.AddRange(parameters);
+            return this.Adapter.SelectCommand;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DataObjectMethodAttribute(global::System.ComponentModel.DataObjectMethodType.Select, false)]
+        public virtual ILUTILDataSet.ILSUMMARYDataTable GetDataByDateOfIssueRange(global::System.DateTime START_DATE, global::System.DateTime END_DATE) {
+            this.SelectCommand("SELECT * FROM ILSUMMARY WHERE DATE_OF_ISSUE BETWEEN @START_DATE AND @END_DATE", new global::System.Data.SqlClient.SqlParameter("@START_DATE", global::System.Data.SqlDbType.DateTime) { Value = START_DATE }, new global::System.Data.SqlClient.SqlParameter("@END_DATE", global::System.Data.SqlDbType.DateTime) { Value = END_DATE });
+            ILUTILDataSet.ILSUMMARYDataTable dataTable = new ILUTILDataSet.ILSUMMARYDataTable();
+            this.Adapter.Fill(dataTable);
+            return dataTable;
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual global::System.Nullable<global::System.DateTime> GetMinDate() {
+            return this.ScalarDate("SELECT MIN(DATE_OF_ISSUE) FROM ILSUMMARY");
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public virtual global::System.Nullable<global::System.DateTime> GetMaxDate() {
+            return this.ScalarDate("SELECT MAX(DATE_OF_ISSUE) FROM ILSUMMARY");
+        }
+
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private global::System.Nullable<global::System.DateTime> ScalarDate(string sql) {
+            global::System.Data.SqlClient.SqlCommand command = new global::System.Data.SqlClient.SqlCommand(sql, this.Connection);
+            global::System.Data.ConnectionState previousConnectionState = command.Connection.State;
+            if (((command.Connection.State & global::System.Data.ConnectionState.Open) 
+                        != global::System.Data.ConnectionState.Open)) {
+                command.Connection.Open();
+            }
+            object returnValue;
+            try {
+                returnValue = command.ExecuteScalar();
+            }
+            finally {
+                if ((previousConnectionState == global::System.Data.ConnectionState.Closed)) {
+                    command.Connection.Close();
+                }
+            }
+            if (((returnValue == null) 
+                        || (returnValue.GetType() == typeof(global::System.DBNull)))) {
+                return new global::System.Nullable<global::System.DateTime>();
+            }
+            else {
+                return new global::System.Nullable<global::System.DateTime>(((global::System.DateTime)(returnValue)));
+            }
+        }
     }
 }
