@@ -365,7 +365,7 @@ namespace SELLEZO.Arc
 								// not reset it.
 								foreach (string filter in filters)
 								{
-									if (CheckTourCodeForFilter(ilSummaryRecord.tourCode, filter))
+									if (ilSummaryRecord.dateOfIssue != "BAD_DATE" && CheckTourCodeForFilter(ilSummaryRecord.tourCode, filter))
 									{
 										bIsIssandTicketsToBeSaved = true;
 									}
@@ -462,8 +462,8 @@ namespace SELLEZO.Arc
 			if (dciHeaderRecord.reportPed.Trim() == string.Empty)
 			{
 				// A blank period-end date falls back to the default date passed to the
-				// constructor.
-				dciHeaderRecord.reportPed = m_dtDefaultPed.ToShortDateString();
+				// constructor, written as yyyymmdd like the dates in the file.
+				dciHeaderRecord.reportPed = m_dtDefaultPed.ToString("yyyyMMdd");
 			}
 
 			return dciHeaderRecord;

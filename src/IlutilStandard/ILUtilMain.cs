@@ -277,6 +277,7 @@ namespace SELLEZO.ARC.IlutilStandard
         filters[i] = cblFilters.CheckedItems[i].ToString();
         Console.WriteLine("Filter is: " + filters[i]);
       }
+      _logFile = CreateLogFileName();
       _ilImporter_2_0 = new IlImporter_2_0(cboImportFile.Text, conString, GetLastSunday(), _logFile);
       // The checked filters are copied into a fixed array, so changing checks during an import
       // does not affect it.

@@ -236,7 +236,7 @@ namespace SELLEZO.ARC.IlutilStandard
 			
 			if(fetchedRow.REF_EXC_FLAG == "N")
 			{
-				mergedRow.DATE_OF_ISSUE = fetchedRow.DATE_OF_ISSUE;
+				mergedRow["DATE_OF_ISSUE"] = fetchedRow["DATE_OF_ISSUE"];
 				// The merged ticket takes the primary ticket number of the new document, not its
 				// own ticket number.
 				mergedRow.TICKET_NUMBER = fetchedRow.PRIM_TKT_NUM;
@@ -351,7 +351,7 @@ namespace SELLEZO.ARC.IlutilStandard
 
 			if(fetchedRow.REF_EXC_FLAG == "N")
 			{
-				mergedRow.MOD_DATE = fetchedRow.MOD_DATE;
+				mergedRow["MOD_DATE"] = fetchedRow["MOD_DATE"];
 			}
 
 			if (mergedRow.MOD_BY.Trim() == string.Empty && fetchedRow.MOD_BY.Trim() != string.Empty)
@@ -361,7 +361,7 @@ namespace SELLEZO.ARC.IlutilStandard
 
 			if(fetchedRow.REF_EXC_FLAG == "N")
 			{
-				mergedRow.VOID_DATE = fetchedRow.VOID_DATE;
+				mergedRow["VOID_DATE"] = fetchedRow["VOID_DATE"];
 			}
 
 			if (mergedRow.TRANSACT_CODE.Trim() == string.Empty && fetchedRow.TRANSACT_CODE.Trim() != string.Empty)
