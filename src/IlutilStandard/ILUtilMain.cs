@@ -67,13 +67,16 @@ namespace SELLEZO.ARC.IlutilStandard
     public ILUtilMain(string[] args)
     {
       InitializeComponent();
-      // A first argument is imported as if the file had been dropped on the form.
+      // A first argument is imported as if the file had been dropped on the form. The import
+      // thread reports through Invoke, which needs the window handle; the saved "Export On File
+      // Drop" choice is read here because the check box is restored only in Load.
       if (args.Length != 0 && args[0] != null)
       {
+        CreateHandle();
         cboImportFile.Text = args[0];
         openFileDialog.FileName = args[0];
         btnImport_Click(this, new EventArgs());
-        if (cbAutoExport.Checked)
+        if (IlutilStandard.Properties.Settings.Default.AutoExport)
         {
           exportAfterImport = true;
         }
