@@ -67,16 +67,10 @@ namespace Microsoft.Reporting.WinForms
       get { return localReport; }
     }
 
-    /// <summary>The rows shown after the last RefreshReport, or null when it showed an error.</summary>
-    public DataTable ShownTable { get; private set; }
-
-    /// <summary>The error text shown after the last RefreshReport, or null when it showed rows.</summary>
-    public string ErrorText { get; private set; }
-
     public void RefreshReport()
     {
-      ShownTable = null;
-      ErrorText = null;
+      DataTable shownTable = null;
+      string errorText = null;
       try
       {
         if (string.IsNullOrEmpty(localReport.ReportPath) || !System.IO.File.Exists(localReport.ReportPath))
@@ -98,16 +92,16 @@ namespace Microsoft.Reporting.WinForms
         DataTable rows = (DataTable)source.Value;
         string[] fields = dataSet.Descendants().Where(e => e.Name.LocalName == "DataField").Select(e => e.Value)
           .Where(f => rows.Columns.Contains(f)).ToArray();
-        ShownTable = fields.Length > 0 ? rows.DefaultView.ToTable(false, fields) : rows.Copy();
+        shownTable = fields.Length > 0 ? rows.DefaultView.ToTable(false, fields) : rows.Copy();
       }
       catch (Exception ex)
       {
-        ErrorText = ex.Message;
+        errorText = ex.Message;
       }
-      grid.DataSource = ShownTable;
-      grid.Visible = ShownTable != null;
-      message.Text = ErrorText;
-      message.Visible = ErrorText != null;
+      grid.DataSource = shownTable;
+      grid.Visible = shownTable != null;
+      message.Text = errorText;
+      message.Visible = errorText != null;
     }
   }
 }
