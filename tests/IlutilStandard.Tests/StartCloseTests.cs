@@ -1,7 +1,11 @@
 using SELLEZO.ARC.IlutilStandard;
 using SELLEZO.ARC.IlutilStandard.Properties;
+using System;
+using System.IO;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
+using Timer = System.Windows.Forms.Timer;
 using Xunit;
 
 namespace IlutilStandard.Tests
@@ -52,6 +56,28 @@ namespace IlutilStandard.Tests
       {
         pressOK.Stop();
         Settings.Default["ILUTILConnectionString"] = connectionString;
+      }
+    }
+
+    [Fact]
+    public void FileOnTheCommandLineIsImportedAtStartAndItsRejectsLogged()
+    {
+      Settings.Default.AutoExport = false;
+
+      using (ILUtilMain main = new ILUtilMain(new[] { IlImport.Data("sample.il") }))
+      {
+        main.Show();
+        Label status = Find<Label>(main, "lblStatusLabel");
+        DateTime until = DateTime.Now.AddSeconds(30);
+        while (status.Text != "Import complete." && DateTime.Now < until)
+        {
+          Application.DoEvents();
+          Thread.Sleep(20);
+        }
+        Assert.Equal("Import complete.", status.Text);
+        Assert.Equal("Tickets Imported: 6", Find<Label>(main, "lblImportedTickets").Text);
+        Assert.Contains("TICKET:1000000005", File.ReadAllText(main.ErrorLogFile));
+        main.Close();
       }
     }
 
