@@ -67,27 +67,26 @@ namespace SELLEZO.ARC.IlutilStandard
     public ILUtilMain(string[] args)
     {
       InitializeComponent();
-      // A first argument is imported as if the file had been dropped on the form. The import
-      // thread reports through Invoke, which needs the window handle; the saved "Export On File
-      // Drop" choice is read here because the check box is restored only in Load.
+      // A first argument is imported at the end of Load, once the saved settings are restored, as
+      // if the file had been dropped on the form.
       if (args.Length != 0 && args[0] != null)
       {
-        CreateHandle();
-        cboImportFile.Text = args[0];
-        openFileDialog.FileName = args[0];
-        btnImport_Click(this, new EventArgs());
-        if (IlutilStandard.Properties.Settings.Default.AutoExport)
-        {
-          exportAfterImport = true;
-        }
+        commandLineFile = args[0];
       }
     }
+
+    private string commandLineFile;
 
     /// <summary>
     /// The welcome dialog is modal, so its connection and service flags are read after it closes.
     /// </summary>
     private void ILUtilMain_Load(object sender, EventArgs e)
     {
+      // The saved filters are restored first, so that a close at the welcome check saves them as
+      // they were. Detached so that restoring the saved checks is not recorded as a user edit.
+      cblFilters.ItemCheck -= new ItemCheckEventHandler(cblFilters_ItemCheck);
+      ExtractAndSetFilters();
+      cblFilters.ItemCheck += new ItemCheckEventHandler(cblFilters_ItemCheck);
       WelcomeForm welcomeDialog = new WelcomeForm();
       welcomeDialog.ShowDialog();
       _closeSQLWhenDone = welcomeDialog.CloseSQLWhenDone;
@@ -97,6 +96,7 @@ namespace SELLEZO.ARC.IlutilStandard
       if (!welcomeDialog.IsConnectionOK)
       {
         Close();
+        return;
       }
 
       // The previous file is offered again; with none, the current directory is the default.
@@ -150,13 +150,20 @@ namespace SELLEZO.ARC.IlutilStandard
       }
       comboBox1.SelectedIndexChanged += new EventHandler(comboBox1_SelectedIndexChanged);
 
-      // Detached so that restoring the saved checks is not recorded as a user edit of the filters.
-      cblFilters.ItemCheck -= new ItemCheckEventHandler(cblFilters_ItemCheck);
-      ExtractAndSetFilters();
-      cblFilters.ItemCheck += new ItemCheckEventHandler(cblFilters_ItemCheck);
       if (IlutilStandard.Properties.Settings.Default.AutoExport)
       {
         cbAutoExport.Checked = true;
+      }
+
+      if (commandLineFile != null)
+      {
+        cboImportFile.Text = commandLineFile;
+        openFileDialog.FileName = commandLineFile;
+        btnImport_Click(this, new EventArgs());
+        if (cbAutoExport.Checked)
+        {
+          exportAfterImport = true;
+        }
       }
     }
 

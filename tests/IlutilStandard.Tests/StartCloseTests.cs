@@ -1,7 +1,6 @@
 using SELLEZO.ARC.IlutilStandard;
 using SELLEZO.ARC.IlutilStandard.Properties;
 using System;
-using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
@@ -31,14 +30,17 @@ namespace IlutilStandard.Tests
         main.Close();
       }
 
+      Settings.Default.Filters = "|||ABC";
+      Settings.Default.FilterChecks = "True|";
       string connectionString = Settings.Default.ILUTILConnectionString;
       Settings.Default["ILUTILConnectionString"] = "Data Source=127.0.0.1,1;Connect Timeout=2;User ID=ilutil;Password=ilutil";
+      bool refused = false;
       Timer pressOK = new Timer { Interval = 200 };
       pressOK.Tick += (sender, e) =>
       {
         foreach (WelcomeForm welcome in Application.OpenForms.OfType<WelcomeForm>().Where(w => w.AcceptButton is Button && ((Button)w.AcceptButton).Visible).ToArray())
         {
-          Assert.False(welcome.IsConnectionOK);
+          refused = !welcome.IsConnectionOK;
           ((Button)welcome.AcceptButton).PerformClick();
         }
       };
@@ -49,6 +51,7 @@ namespace IlutilStandard.Tests
         {
           main.Show();
           Application.DoEvents();
+          Assert.True(refused);
           Assert.True(main.IsDisposed || !main.Visible);
         }
       }
@@ -57,11 +60,16 @@ namespace IlutilStandard.Tests
         pressOK.Stop();
         Settings.Default["ILUTILConnectionString"] = connectionString;
       }
+
+      Assert.Equal("|||ABC", Settings.Default.Filters);
+      Assert.Equal("True|", Settings.Default.FilterChecks);
     }
 
     [Fact]
-    public void FileOnTheCommandLineIsImportedAtStartAndItsRejectsLogged()
+    public void FileOnTheCommandLineIsImportedAtStartWithTheSavedFilters()
     {
+      Settings.Default.Filters = "|||ABC";
+      Settings.Default.FilterChecks = "True|";
       Settings.Default.AutoExport = false;
 
       using (ILUtilMain main = new ILUtilMain(new[] { IlImport.Data("sample.il") }))
@@ -75,8 +83,7 @@ namespace IlutilStandard.Tests
           Thread.Sleep(20);
         }
         Assert.Equal("Import complete.", status.Text);
-        Assert.Equal("Tickets Imported: 6", Find<Label>(main, "lblImportedTickets").Text);
-        Assert.Contains("TICKET:1000000005", File.ReadAllText(main.ErrorLogFile));
+        Assert.Equal("Tickets Imported: 4", Find<Label>(main, "lblImportedTickets").Text);
         main.Close();
       }
     }
