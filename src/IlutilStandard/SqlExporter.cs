@@ -663,11 +663,17 @@ namespace SELLEZO.ARC.IlutilStandard
             ticketObject.esac = drTicket.ESAC;
             ticketObject.esac_entry_code = drTicket.ESAC_ENTRY_CODE;
             ticketObject.fop_acc_num = drTicket.FOP_ACC_NUM;
-            if (!drTicket.IsIAR_SYS_ENT_DATNull()) ticketObject.iar_sys_ent_dat = drTicket.IAR_SYS_ENT_DAT;
+            if(!drTicket.IsIAR_SYS_ENT_DATNull())
+            {
+                ticketObject.iar_sys_ent_dat = drTicket.IAR_SYS_ENT_DAT;
+            }
             ticketObject.inter_flag = drTicket.INTER_FLAG;
             ticketObject.mod_by = drTicket.MOD_BY;
             ticketObject.mod_data_flag = drTicket.MOD_DATA_FLAG;
-            if (!drTicket.IsMOD_DATENull()) ticketObject.mod_date = drTicket.MOD_DATE;
+            if(!drTicket.IsMOD_DATENull())
+            {
+                ticketObject.mod_date = drTicket.MOD_DATE;
+            }
             ticketObject.net_remit = drTicket.NET_REMIT.ToString();
             ticketObject.out_of_per_stat = drTicket.OUT_OF_PER_STAT;
             ticketObject.passenger_name = drTicket.PASSENGER_NAME;
@@ -693,7 +699,10 @@ namespace SELLEZO.ARC.IlutilStandard
             ticketObject.tour_code = drTicket.TOUR_CODE;
             ticketObject.transact_code = drTicket.TRANSACT_CODE;
             ticketObject.unresolved_stat = drTicket.UNRESOLVED_STAT;
-            if (!drTicket.IsVOID_DATENull()) ticketObject.void_date = drTicket.VOID_DATE;
+            if(!drTicket.IsVOID_DATENull())
+            {
+                ticketObject.void_date = drTicket.VOID_DATE;
+            }
             ticketObject.void_stat = drTicket.VOID_STAT;
             ticketObject.void_entry_code = drTicket.VOID_ENTRY_CODE;
 

@@ -19,17 +19,13 @@ namespace Microsoft.Reporting.WinForms
       Value = value;
     }
 
-    public string Name { get; set; }
+    public string Name { get; private set; }
 
-    public object Value { get; set; }
+    public object Value { get; private set; }
   }
 
   public class ReportDataSourceCollection : Collection<ReportDataSource>
   {
-    public ReportDataSource this[string name]
-    {
-      get { return this.FirstOrDefault(d => d.Name == name); }
-    }
   }
 
   public class LocalReport
@@ -84,7 +80,7 @@ namespace Microsoft.Reporting.WinForms
           throw new InvalidOperationException("The report definition names no data set.");
         }
         string dataSetName = (string)dataSet.Attribute("Name");
-        ReportDataSource source = localReport.DataSources[dataSetName];
+        ReportDataSource source = localReport.DataSources.FirstOrDefault(d => d.Name == dataSetName);
         if (source == null || !(source.Value is DataTable))
         {
           throw new InvalidOperationException("A data source instance has not been supplied for the data source '" + dataSetName + "'.");

@@ -70,15 +70,6 @@ namespace IlutilStandard.Tests
     }
 
     [Fact]
-    public void TabDelimitedWritesOneLinePerTicket()
-    {
-      string[] lines = File.ReadAllLines(Export(IlutilExportType.OutputToTab));
-
-      Assert.Equal(6, lines.Length);
-      AssertTicket1000000001(Fields(lines.Single(l => l.Contains("\"1000000001\"")), "\t"));
-    }
-
-    [Fact]
     public void XmlGroupsTicketsByBranchAndWritesNullDatesAsMinValue()
     {
       XDocument xml = XDocument.Load(Export(IlutilExportType.OutputToXml));

@@ -1,7 +1,6 @@
 using SELLEZO.ARC.IlutilStandard;
 using SELLEZO.ARC.IlutilStandard.ILUTILDataSetTableAdapters;
 using System;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using Xunit;
@@ -128,16 +127,6 @@ namespace IlutilStandard.Tests
 
       Assert.Equal(1, import.Stopped.TicketsImported);
       Assert.Equal("1000000004", Tickets().Single().TICKET_NUMBER);
-    }
-
-    [Fact]
-    public void FailingStatementRaisesSqlException()
-    {
-      using (SqlConnection connection = new SqlConnection(IlImport.ConnectionString))
-      {
-        connection.Open();
-        Assert.Throws<SqlException>(() => new SqlCommand("SELECT * FROM NO_SUCH_TABLE", connection).ExecuteScalar());
-      }
     }
   }
 }

@@ -293,13 +293,6 @@ namespace SELLEZO.ARC.IlutilStandard.ILUTILDataSetTableAdapters {
 
         private global::System.Data.SqlClient.SqlConnection _connection;
 
-        private bool _clearBeforeFill;
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public ILMERGEDTableAdapter() {
-            this.ClearBeforeFill = true;
-        }
-
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         internal global::System.Data.SqlClient.SqlDataAdapter Adapter {
             get {
@@ -317,16 +310,6 @@ namespace SELLEZO.ARC.IlutilStandard.ILUTILDataSetTableAdapters {
                     this._connection = new global::System.Data.SqlClient.SqlConnection(global::SELLEZO.ARC.IlutilStandard.Properties.Settings.Default.ILUTILConnectionString);
                 }
                 return this._connection;
-            }
-        }
-
-        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        public bool ClearBeforeFill {
-            get {
-                return this._clearBeforeFill;
-            }
-            set {
-                this._clearBeforeFill = value;
             }
         }
 
