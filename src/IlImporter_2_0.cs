@@ -186,6 +186,13 @@ namespace SELLEZO.Arc
 				string message = "Error occured while reading file: " + m_sIlFile + ". error returned was: " + ex.Message;
 				RaiseErrorEvent(message);
 			}
+			catch (Exception ex)
+			{
+				// Any other failure, such as a branch header with too few fields, rolls back the
+				// whole import as the ticket path does.
+				m_bAbort = true;
+				RaiseErrorEvent("Error occured while importing file: " + m_sIlFile + ". error returned was: " + ex.Message);
+			}
 			finally
 			{	
 				//if clean then end sql transaction
@@ -411,7 +418,7 @@ namespace SELLEZO.Arc
 		
 			if (code != null && code != string.Empty)
 			{
-				if (code.Substring(0, 2).ToUpper() == "IT" && filter.Substring(0, 2).ToUpper() != "IT")
+				if (code.ToUpper().StartsWith("IT") && !filter.ToUpper().StartsWith("IT"))
 				{
 					// The filter must fit after the prefix: a 6-character filter needs a code of
 					// at least 8 characters.

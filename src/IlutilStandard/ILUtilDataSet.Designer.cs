@@ -388,7 +388,10 @@ namespace SELLEZO.ARC.IlutilStandard {
                 object[] columnValuesArray = new object[] {
                         ST_CODE,
                         ST_NAME,
-                        parentCountryRowByFK_State_Country[0]};
+                        null};
+                if ((parentCountryRowByFK_State_Country != null)) {
+                    columnValuesArray[2] = parentCountryRowByFK_State_Country[0];
+                }
                 rowStateRow.ItemArray = columnValuesArray;
                 this.Rows.Add(rowStateRow);
                 return rowStateRow;

@@ -212,6 +212,7 @@ namespace SELLEZO.ARC.IlutilStandard
 					mergedRow.REF_EXC_FLAG = "X";
 					AddTicketToMergeDataSet(mergedRow);
 					mergedRow = row;
+					CheckForUseLoseTicket(mergedRow);
 					continue;
 				}
 				
@@ -237,9 +238,8 @@ namespace SELLEZO.ARC.IlutilStandard
 			if(fetchedRow.REF_EXC_FLAG == "N")
 			{
 				mergedRow["DATE_OF_ISSUE"] = fetchedRow["DATE_OF_ISSUE"];
-				// The merged ticket takes the primary ticket number of the new document, not its
-				// own ticket number.
-				mergedRow.TICKET_NUMBER = fetchedRow.PRIM_TKT_NUM;
+				// The merged ticket takes the new document's own ticket number.
+				mergedRow.TICKET_NUMBER = fetchedRow.TICKET_NUMBER;
 			}
 			
 			if (mergedRow.BO_REMARK.Trim() == string.Empty)

@@ -222,7 +222,7 @@ namespace SELLEZO.ARC.IlutilStandard
 						// An orphan row gets empty quoted fields in place of the agency columns.
 						// The ticket columns after them keep their position relative to the rest
 						// of the record.
-						for(int i=0; i<12;i++)
+						for(int i=0; i<11;i++)
 						{
 							sRecord += "\"\"" + m_sDelimiter;
 						}
@@ -359,7 +359,7 @@ namespace SELLEZO.ARC.IlutilStandard
 				{
 					File.Delete(m_sExportFile);
 				}
-				catch(IOException ex)
+				catch(Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
 				{
 
                     SqlExporterEventArgs eventArgs = new SqlExporterEventArgs(ex.Message, string.Empty, string.Empty);
@@ -378,7 +378,7 @@ namespace SELLEZO.ARC.IlutilStandard
 					// already cleared any old file.
 					exportWriter = new StreamWriter(m_sExportFile);
 				}
-				catch(IOException ex)
+				catch(Exception ex) when (ex is IOException || ex is UnauthorizedAccessException)
 				{
                     SqlExporterEventArgs eventArgs = new SqlExporterEventArgs(ex.Message, string.Empty, string.Empty);
                     OnExportError(this, eventArgs);
@@ -444,7 +444,7 @@ namespace SELLEZO.ARC.IlutilStandard
 					
 					//If we're dealing with a new agency code, then see
 					//if we need to add it to the sorted list yet
-					if(drBranches.Rows.Count > 0)
+					if(drBranches != null && drBranches.Rows.Count > 0)
 					{
 						// Tickets are grouped by runs of the same agency code in query order. A
 						// change of agency closes the current run and stores it in exportList.
@@ -496,9 +496,18 @@ namespace SELLEZO.ARC.IlutilStandard
 						//the other.
 						if(currentBranch != null && ticketList.Count > 0)
 						{
-							// An orphan ticket closes the current run just like a branch change.
+							// An orphan ticket closes the current run just like a branch change, and
+							// the run is merged into an entry already stored for an equal branch.
 							// Each orphan then starts its own blank branch.
-							exportList.Add(currentBranch, ticketList);
+							try
+							{
+								exportList.Add(currentBranch, ticketList);
+							}
+							catch{
+								foreach( Ticket ticket in ticketList ) {
+									( (ArrayList)exportList[currentBranch] ).Add( ticket );
+								}
+							}
 						}
 						// A blank branch has an empty agency code, and its dates are set to the
 						// current time because the Branch date fields cannot be left empty.

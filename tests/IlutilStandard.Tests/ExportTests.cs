@@ -1,5 +1,6 @@
 using SELLEZO.ARC.IlutilStandard;
 using System;
+using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Xml.Linq;
@@ -12,10 +13,22 @@ namespace IlutilStandard.Tests
   /// </summary>
   public class ExportTests
   {
-    private static string Export(IlutilExportType type)
+    // 1000000001 moves to 22222222, so that branch comes in two runs, and 2000000002, the last
+    // ticket, to an agency with no branch header.
+    private const string SplitBranchAndOrphan = "UPDATE ILSUMMARY SET AGENCY_CODE = '22222222' WHERE TICKET_NUMBER = '1000000001'; UPDATE ILSUMMARY SET AGENCY_CODE = '99999999' WHERE TICKET_NUMBER = '2000000002'";
+
+    private static string Export(IlutilExportType type, string file = null, string sql = null)
     {
       IlImport.Run("sample.il");
-      string file = Path.GetTempFileName();
+      if (sql != null)
+      {
+        using (SqlConnection connection = new SqlConnection(IlImport.ConnectionString))
+        {
+          connection.Open();
+          new SqlCommand(sql, connection).ExecuteNonQuery();
+        }
+      }
+      file = file ?? Path.GetTempFileName();
       SqlExporter exporter = new SqlExporter(new DateTime(2024, 3, 4), new DateTime(2024, 3, 9), type, file, IlImport.ConnectionString);
       SqlExporter.SqlExporterEventHandler ignore = (sender, e) => { };
       exporter.OnTicketRetrieved += ignore;
@@ -87,6 +100,27 @@ namespace IlutilStandard.Tests
       Assert.Equal(DateTime.MinValue, (DateTime)noDates.Element("iar_sys_ent_dat"));
       Assert.Equal(DateTime.MinValue, (DateTime)noDates.Element("mod_date"));
       Assert.Equal(new DateTime(2024, 3, 9), (DateTime)noDates.Element("void_date"));
+    }
+
+    [Fact]
+    public void OrphanTicketAfterARepeatedBranchKeepsItsColumnsAndIsExported()
+    {
+      string[] lines = File.ReadAllLines(Export(IlutilExportType.OutputToCsv, sql: SplitBranchAndOrphan));
+      Assert.Equal(54, Fields(lines.Single(l => l.Contains("\"2000000002\"")), ",").Length);
+
+      XDocument xml = XDocument.Load(Export(IlutilExportType.OutputToXml, sql: SplitBranchAndOrphan));
+      Assert.Equal(new[] { "", "11111111", "22222222" }, xml.Root.Elements("branch").Select(b => (string)b.Attribute("agency_code")));
+      Assert.Equal(new[] { "1000000001", "2000000001" }, xml.Root.Elements("branch").Last().Elements("ticket").Select(t => (string)t.Attribute("ticket_number")));
+      Assert.Equal("2000000002", (string)xml.Root.Elements("branch").First().Elements("ticket").Single().Attribute("ticket_number"));
+    }
+
+    [Fact]
+    public void FileThatCannotBeWrittenIsReportedAsAnError()
+    {
+      string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
+
+      Exception error = Assert.Throws<Exception>(() => Export(IlutilExportType.OutputToCsv, folder));
+      Assert.Contains("denied", error.Message);
     }
   }
 }

@@ -103,6 +103,10 @@ namespace IlutilStandard.Tests
 
       IlImport.Run("sample.il", "ITA", "XYZ");
       Assert.Equal(new[] { "1000000001", "1000000002", "1000000003", "1000000004" }, Tickets().Select(t => t.TICKET_NUMBER).OrderBy(n => n));
+
+      // A one-character filter is shorter than the "IT" prefix.
+      IlImport.Run("sample.il", "A");
+      Assert.Equal(new[] { "1000000001", "1000000002", "1000000003", "2000000001" }, Tickets().Select(t => t.TICKET_NUMBER).OrderBy(n => n));
     }
 
     [Fact]
@@ -113,6 +117,17 @@ namespace IlutilStandard.Tests
 
       Assert.Contains("is not in the correct format", import.Stopped.Message);
       Assert.Equal(0, import.Stopped.TicketsImported);
+      Assert.Equal("1000000004", Tickets().Single().TICKET_NUMBER);
+    }
+
+    [Fact]
+    public void BranchHeaderWithTooFewFieldsRollsBackTheImport()
+    {
+      IlImport.Run("sample.il", "XYZ");
+      IlImport import = IlImport.Run("short_header.il");
+
+      Assert.True(import.Importer.StopImport);
+      Assert.NotEmpty(import.Errors);
       Assert.Equal("1000000004", Tickets().Single().TICKET_NUMBER);
     }
 
