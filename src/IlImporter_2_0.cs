@@ -6,13 +6,7 @@ using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Windows.Forms;
 using SELLEZO.Arc;
-using System;
 using SELLEZO;
-using System.IO;
-using System.Text;
-using System.Data.SqlClient;
-using System.Diagnostics;
-using System.Data;
 
 namespace SELLEZO.Arc
 {
@@ -118,8 +112,6 @@ namespace SELLEZO.Arc
 		{
 			IlImporterEventArgs oEventArgs = null;
 			bool bParseSuccess;
-			string sMessage = string.Empty;
-			string sARCDate = string.Empty;
 
 			bParseSuccess = ScanIlFile();
             
@@ -447,7 +439,7 @@ namespace SELLEZO.Arc
 		private DciHeader GetDciHeaderFields(string sRecord)
 		{
 			char[] delimiter = new char[1];
-			delimiter[0] = (char)0x80;
+			delimiter[0] = (char)ILCharacter.EndOfData;
 
 			string[] sRecordFields = sRecord.Split(delimiter);
 			DciHeader dciHeaderRecord = new DciHeader();
@@ -482,7 +474,7 @@ namespace SELLEZO.Arc
 		private IlSummary GetIlSummaryFields(string sRecord)
 		{
 			char[] delimiter = new char[1];
-			delimiter[0] = (char)0x80;
+			delimiter[0] = (char)ILCharacter.EndOfData;
 
 			string[] sRecordFields = sRecord.Split(delimiter);
 			IlSummary ilSummaryRecord = new IlSummary();
@@ -763,7 +755,7 @@ namespace SELLEZO.Arc
 			try   
 			{
 
-				m_SqlCommand = m_SqlCommand = new SqlCommand("ADD_IL_SUMMARY", m_SqlConnection, m_SqlTransaction);
+				m_SqlCommand = new SqlCommand("ADD_IL_SUMMARY", m_SqlConnection, m_SqlTransaction);
 				m_SqlCommand.CommandType = CommandType.StoredProcedure;
 				//standard sql 200
 				/*all but tkt number and agency code are optional, need validation*/
@@ -902,7 +894,7 @@ namespace SELLEZO.Arc
 						{
 							// (char)0x81 characters are removed before validation; the import pass
 							// uses ILRoutines.StripILChars instead.
-							line = line.Replace(((char)0x81).ToString(), string.Empty);
+							line = line.Replace(((char)ILCharacter.StartRepeat).ToString(), string.Empty);
 
 							if (ilRecordValidator.IsValidDciHeader(line))
 							{
