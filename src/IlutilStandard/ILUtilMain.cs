@@ -29,8 +29,6 @@ namespace SELLEZO.ARC.IlutilStandard
 
     private string oldTicketsNum = "";
 
-    private bool _mustShutDown;
-
     /// <summary>
     /// Indicates whether SQLEXPRESS should be closed when this form is unloaded
     /// </summary>
@@ -42,8 +40,6 @@ namespace SELLEZO.ARC.IlutilStandard
     private bool _loadedSQLService;
 
     public bool _dataLoaded;
-
-    private bool midExport = false;
 
     private bool allowExport = false;
 
@@ -347,7 +343,7 @@ namespace SELLEZO.ARC.IlutilStandard
     private void ImportArcDataForm_OnSaveTicket(object sender, IlImporterEventArgs arg)
     {
       lblImportedTickets.Invoke(new SetLabelDelegate(SetImportedTicketsLabel), new object[] { arg.TicketsImported.ToString() });
-      progressBar1.Invoke(new UpdateProgressBarDelegeate(UpdateProgressBar), new object[] { arg.TicketsImported });
+      progressBar1.Invoke(new UpdateProgressBarDelegate(UpdateProgressBar), new object[] { arg.TicketsImported });
     }
 
     private void ImportArcDataForm_OnScanFile(object sender, IlImporterEventArgs arg)
@@ -373,7 +369,6 @@ namespace SELLEZO.ARC.IlutilStandard
         progressBar1.Invoke(new UpdateProgressBarDelegate(UpdateProgressBar), new object[] { 0 });
         lblTotalBranches.Invoke(new RollBackBranchLabelDelegate(RollBackBranchLabel));
         lblTotalTickets.Invoke(new RollBackTicketLabelDelegate(RollBackTicketLabel));
-        allowExport = allowExport ? true : false;
         importedSuccess = false;
         exportAfterImport = false;
         reportAfterImport = false;
@@ -404,8 +399,6 @@ namespace SELLEZO.ARC.IlutilStandard
     public delegate void SetLabelDelegate(string value);
 
     public delegate void UpdateProgressBarDelegate(int value);
-
-    public delegate void UpdateProgressBarDelegeate(int value);
 
     public delegate void SetProgressBarDelegate(int min, int max);
 
@@ -440,7 +433,7 @@ namespace SELLEZO.ARC.IlutilStandard
       int i = 0;
       foreach (ILUTILDataSet.ILHEADERRow r in agencies)
       {
-        listOfBranches[i] = r.AGENCY_CODE.ToString();
+        listOfBranches[i] = r.AGENCY_CODE;
         i++;
       }
     }
@@ -586,7 +579,7 @@ namespace SELLEZO.ARC.IlutilStandard
         }
         catch (Exception ex)
         {
-          MessageBox.Show("Error opening connection to SQL Database" + ex.Message.ToString());
+          MessageBox.Show("Error opening connection to SQL Database" + ex.Message);
           return;
         }
         SqlTransaction transaction = connection.BeginTransaction();
@@ -758,7 +751,7 @@ namespace SELLEZO.ARC.IlutilStandard
         {
           // proceed only if we not still busy with previous export activity
           Console.WriteLine("export button clicked, thread still running");
-          string _connectionString = IlutilStandard.Properties.Settings.Default.ILUTILConnectionString;
+          string connectionString = IlutilStandard.Properties.Settings.Default.ILUTILConnectionString;
 
           //get minimum and maximum export dates to be used in update progress bar delegate
           DateTime? minDate = ilsummaryTableAdapter.GetMinDate();
@@ -785,7 +778,7 @@ namespace SELLEZO.ARC.IlutilStandard
             endDate = DateTime.Now;
           }
 
-          _sqlExporter = new SqlExporter(startDate, endDate, exportType, saveFileName, _connectionString);
+          _sqlExporter = new SqlExporter(startDate, endDate, exportType, saveFileName, connectionString);
           _sqlExporter.OnExportError += _sqlExporter_OnExportError;
           _sqlExporter.OnExportWarning += _sqlExporter_OnExportWarning;
           _sqlExporter.OnStartExportTickets += _sqlExporter_OnStartExportTickets;
@@ -905,9 +898,8 @@ namespace SELLEZO.ARC.IlutilStandard
     /// </summary>
     private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
     {
-      int i = comboBox1.SelectedIndex;
       btnExportFile.Text = comboBox1.Text;
-      switch (i)
+      switch (comboBox1.SelectedIndex)
       {
         case 0:
           exportType = IlutilExportType.OutputToCsv;
@@ -986,8 +978,8 @@ namespace SELLEZO.ARC.IlutilStandard
         btnPrint.Enabled = false;
       }
 
-      btnImport.Enabled = currentState == ApplicationState.IDLE ? true : false;
-      groupBox1.Enabled = currentState == ApplicationState.IDLE ? true : false;
+      btnImport.Enabled = currentState == ApplicationState.IDLE;
+      groupBox1.Enabled = currentState == ApplicationState.IDLE;
 
       if (currentState == ApplicationState.PRINTDIALOG)
       {
