@@ -74,7 +74,6 @@ namespace SELLEZO.ARC.IlutilStandard
 
 		public void Execute()
 		{
-			string sRecord = string.Empty;
 			ILUTILDataSet.ILSUMMARYDataTable dtTickets = GetTickets();
 
 			StreamWriter exportWriter = null;

@@ -8,7 +8,7 @@ using Xunit;
 namespace IlutilStandard.Tests
 {
   /// <summary>
-  /// The import job through IlImporter_2_0 and the database stand-in, read back through the
+  /// Imports through IlImporter_2_0 and the database stand-in, read back through the
   /// program's table adapters.
   /// </summary>
   public class ImportTests
