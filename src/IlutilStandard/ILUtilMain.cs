@@ -289,12 +289,12 @@ namespace SELLEZO.ARC.IlutilStandard
       // does not affect it.
       _ilImporter_2_0.FILTERS = filters;
       // Handlers are attached before the thread starts, so no event is raised without a listener.
-      _ilImporter_2_0.OnFileScanComplete += ImportArcDataForm_OnFileScanComplete;
-      _ilImporter_2_0.OnImportError += ImportArcDataForm_OnImportError;
-      _ilImporter_2_0.OnSaveTicket += ImportArcDataForm_OnSaveTicket;
-      _ilImporter_2_0.OnScanFile += ImportArcDataForm_OnScanFile;
-      _ilImporter_2_0.OnStartImport += ImportArcDataForm_OnStartImport;
-      _ilImporter_2_0.OnStopImport += ImportArcDataForm_OnStopImport;
+      _ilImporter_2_0.OnFileScanComplete += _ilImporter_2_0_OnFileScanComplete;
+      _ilImporter_2_0.OnImportError += _ilImporter_2_0_OnImportError;
+      _ilImporter_2_0.OnSaveTicket += _ilImporter_2_0_OnSaveTicket;
+      _ilImporter_2_0.OnScanFile += _ilImporter_2_0_OnScanFile;
+      _ilImporter_2_0.OnStartImport += _ilImporter_2_0_OnStartImport;
+      _ilImporter_2_0.OnStopImport += _ilImporter_2_0_OnStopImport;
     }
 
     /// <summary>
@@ -325,7 +325,7 @@ namespace SELLEZO.ARC.IlutilStandard
     /// Importer events arrive on the import thread. Invoke runs each update on the UI thread and
     /// blocks the worker until the update finishes.
     /// </summary>
-    private void ImportArcDataForm_OnFileScanComplete(object sender, IlImporterEventArgs arg)
+    private void _ilImporter_2_0_OnFileScanComplete(object sender, IlImporterEventArgs arg)
     {
       lblTotalBranches.Invoke(new SetLabelDelegate(SetTotalBranchesLabel), new object[] { arg.TotalBranches.ToString() });
       lblTotalTickets.Invoke(new SetLabelDelegate(SetTotalTicketsLabel), new object[] { arg.TotalTickets.ToString() });
@@ -335,28 +335,28 @@ namespace SELLEZO.ARC.IlutilStandard
       progressBar1.Invoke(new SetProgressBarDelegate(SetProgressBar), new object[] { 0, arg.TotalTickets });
     }
 
-    private void ImportArcDataForm_OnImportError(object sender, IlImporterEventArgs arg)
+    private void _ilImporter_2_0_OnImportError(object sender, IlImporterEventArgs arg)
     {
       // do nothing, reserved for future use
     }
 
-    private void ImportArcDataForm_OnSaveTicket(object sender, IlImporterEventArgs arg)
+    private void _ilImporter_2_0_OnSaveTicket(object sender, IlImporterEventArgs arg)
     {
       lblImportedTickets.Invoke(new SetLabelDelegate(SetImportedTicketsLabel), new object[] { arg.TicketsImported.ToString() });
       progressBar1.Invoke(new UpdateProgressBarDelegate(UpdateProgressBar), new object[] { arg.TicketsImported });
     }
 
-    private void ImportArcDataForm_OnScanFile(object sender, IlImporterEventArgs arg)
+    private void _ilImporter_2_0_OnScanFile(object sender, IlImporterEventArgs arg)
     {
       lblStatusLabel.Invoke(new SetLabelDelegate(UpdateStatusLabel), new object[] { "Scanning IL file for contents..." });
     }
 
-    private void ImportArcDataForm_OnStartImport(object sender, IlImporterEventArgs arg)
+    private void _ilImporter_2_0_OnStartImport(object sender, IlImporterEventArgs arg)
     {
       lblStatusLabel.Invoke(new SetLabelDelegate(UpdateStatusLabel), new object[] { "Importing tickets into IL database..." });
     }
 
-    private void ImportArcDataForm_OnStopImport(object sender, IlImporterEventArgs arg)
+    private void _ilImporter_2_0_OnStopImport(object sender, IlImporterEventArgs arg)
     {
       btnImport.Invoke(new EnableDisableImportButtonDelegate(EnableDisableImportButton), new object[] { true });
       btnClose.Invoke(new SetCancelAbortDelegate(SetCloseAbortCaption), new object[] { "Close" });
